@@ -215,6 +215,10 @@ namespace i_TorleTia
             if (_isConnected)
             {
                 string _conSrt = DlaInsERT.Pomocne.Deszyfruj(Properties.Settings.Default.StringPolaczenia);
+                foreach (RadPageViewPage strona in this.radPageView1.Pages)
+                {
+                    strona.Controls.Clear();
+                }
                 // Zasilanie kontrolki ZestZakWgKh
                 ctrAnaliza dumm = new ctrAnaliza();
                 this.radPageViewZakup.Controls.Add(dumm);
@@ -354,7 +358,7 @@ namespace i_TorleTia
             if (_isConnected)
             {
                 radMenuPolacz.Text = "Rozłącz";
-                // Every connect adds a new set of ctrAnaliza controls to the four pages through
+                // Every connect replaces the ctrAnaliza controls on the four pages through
                 // ZasilKontrolki.
                 ZasilKontrolki();
             }
@@ -545,6 +549,7 @@ namespace i_TorleTia
         private void radMenuParametry_Click(object sender, EventArgs e)
         {
             Parametry par = new Parametry();
+            par.ZasilKontrolki(null);
             par.ShowDialog();
         }
 
@@ -566,7 +571,7 @@ namespace i_TorleTia
 
         private void radMenuItem1_Click(object sender, EventArgs e)
         {
-            ThemeResolutionService.ApplicationThemeName = "TelerikMetroBlue";
+            ThemeResolutionService.ApplicationThemeName = "Windows7";
         }
 
         private void radMenuItem2_Click(object sender, EventArgs e)
