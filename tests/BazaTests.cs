@@ -12,6 +12,7 @@ using static i_TorleTia.Tests.Okna;
 namespace i_TorleTia.Tests
 {
     // The jobs that read the ERP database, against the SQL Server stand-in and its sample data.
+    [Collection("Serwer")]
     public class BazaTests
     {
         private const string Odmowa = "Licencja nie jest poprawna dla tego podmiotu.\nZgłoś się do swojego dystrybutora.\n";
@@ -131,6 +132,7 @@ namespace i_TorleTia.Tests
             Settings.Default.ZestZakWgKh_Setings = "";
             string uklad = "<RadPivotGrid Text=\"układ użytkownika\" />";
             ctrAnaliza pierwsza = Analiza();
+            Assert.Equal(Settings.Default.ZestZakWgKh_Default, Uklad(pierwsza));
             using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(uklad)))
             {
                 Pole<RadPivotGrid>(pierwsza, "radPivotGrid1").LoadLayout(ms);
@@ -139,10 +141,15 @@ namespace i_TorleTia.Tests
             Settings.Default.Reload();
             Assert.Equal(uklad, Settings.Default.ZestZakWgKh_Setings);
 
+            Assert.Equal(uklad, Uklad(Analiza()));
+        }
+
+        private static string Uklad(ctrAnaliza analiza)
+        {
             using (MemoryStream ms = new MemoryStream())
             {
-                Pole<RadPivotGrid>(Analiza(), "radPivotGrid1").SaveLayout(ms);
-                Assert.Equal(uklad, Encoding.UTF8.GetString(ms.ToArray()));
+                Pole<RadPivotGrid>(analiza, "radPivotGrid1").SaveLayout(ms);
+                return Encoding.UTF8.GetString(ms.ToArray());
             }
         }
 

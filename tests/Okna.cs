@@ -96,31 +96,41 @@ namespace i_TorleTia.Tests
         }
     }
 
-    // The SQL Server stand-in, started once for the tests that need it, with the settings that
-    // point the program at it.
-    static class Serwer
+    // The SQL Server stand-in, started once for the tests that need it and stopped after them.
+    public class Serwer : IDisposable
     {
         public const int Port = 14331;
-        private static Process proces;
+        private readonly Process proces;
 
+        public Serwer()
+        {
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(katalog, "i-TorleTia.slnx")))
+            {
+                katalog = Path.GetDirectoryName(katalog);
+            }
+            proces = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" {1} sa Tajne.123",
+                Path.Combine(katalog, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll"), Port))
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            proces.StandardOutput.ReadLine();
+        }
+
+        public void Dispose()
+        {
+            proces.Kill();
+        }
+
+        // The settings that point the program at the stand-in.
         public static void Ustaw(string hasloSql = "Tajne.123", string uzytkownik = "Szef|demo")
         {
-            if (proces == null)
-            {
-                string katalog = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(katalog, "i-TorleTia.slnx")))
-                {
-                    katalog = Path.GetDirectoryName(katalog);
-                }
-                proces = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" {1} sa Tajne.123",
-                    Path.Combine(katalog, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll"), Port))
-                { UseShellExecute = false, RedirectStandardOutput = true });
-                proces.StandardOutput.ReadLine();
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => proces.Kill();
-            }
             Settings.Default.StringPolaczenia = Pomocne.Szyfruj(string.Format("Data Source=127.0.0.1,{0};Initial Catalog=DEMO;User ID=sa;Password={1}", Port, hasloSql));
             Settings.Default.LogonUser = Pomocne.Szyfruj(uzytkownik);
             Settings.Default.AutoStart = false;
         }
+    }
+
+    [CollectionDefinition("Serwer")]
+    public class SerwerKolekcja : ICollectionFixture<Serwer>
+    {
     }
 }
