@@ -3,7 +3,7 @@
 # i-TorleTia under Mono (under Xvfb where no display is set); the stand-in stops with the program.
 set -e
 cd "$(dirname "$0")"
-dotnet build -v q --nologo
+dotnet build -v q --nologo -clp:ErrorsOnly
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 14330 sa Demo.123 &
 serwer=$!
 trap 'kill $serwer' EXIT
