@@ -217,12 +217,16 @@ namespace i_TorleTia
                 string _conSrt = DlaInsERT.Pomocne.Deszyfruj(Properties.Settings.Default.StringPolaczenia);
                 foreach (RadPageViewPage strona in this.radPageView1.Pages)
                 {
-                    strona.Controls.Clear();
+                    while (strona.Controls.Count > 0)
+                    {
+                        strona.Controls[0].Dispose();
+                    }
                 }
                 // Zasilanie kontrolki ZestZakWgKh
                 ctrAnaliza dumm = new ctrAnaliza();
                 this.radPageViewZakup.Controls.Add(dumm);
                 this.radPageViewZakup.Controls.Remove(dumm);
+                dumm.Dispose();
 
                 // Each of the four pages gets its own ctrAnaliza. The Ustawienia value names the
                 // settings entry for that analysis, and the connection string, query and defaults
@@ -329,6 +333,7 @@ namespace i_TorleTia
                 catch (Exception)
                 {
                     DBZakonczPolaczenie();
+                    throw;
                 }
             }
             catch

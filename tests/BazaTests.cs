@@ -65,14 +65,15 @@ namespace i_TorleTia.Tests
         }
 
         [Theory]
-        [InlineData("zle haslo", "Szef|demo")]
-        [InlineData("Tajne.123", "Szef|zle")]
-        public void Polacz_ZlymHaslemZostajeBezPolaczenia(string hasloSql, string uzytkownik)
+        [InlineData("zle haslo", "Szef|demo", "Błąd połączenia z bazą danych!!!")]
+        [InlineData("Tajne.123", "Szef|zle", null)]
+        public void Polacz_ZlymHaslemZostajeBezPolaczenia(string hasloSql, string uzytkownik, string komunikat)
         {
             Serwer.Ustaw(hasloSql, uzytkownik);
             using (Glowny g = Pokaz())
             {
-                ZOknami(() => Pole<RadMenuItem>(g, "radMenuPolacz").PerformClick());
+                ZOknami(() => Pole<RadMenuItem>(g, "radMenuPolacz").PerformClick(),
+                    komunikat == null ? new System.Action<Form>[0] : new System.Action<Form>[] { f => Assert.EndsWith("|" + komunikat, Tekst(f)) });
                 SprawdzRozlaczony(g);
             }
         }
@@ -109,11 +110,10 @@ namespace i_TorleTia.Tests
             using (Glowny g = Pokaz())
             {
                 typeof(Glowny).GetField("_isConnected", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(g, true);
-                ZOknami(() =>
-                {
-                    Wywolaj(g, "UstawKontrolki");
-                    Wywolaj(g, "UstawKontrolki");
-                });
+                ZOknami(() => Wywolaj(g, "UstawKontrolki"));
+                Control poprzednia = Pole<RadPageViewPage>(g, strona).Controls[0];
+                ZOknami(() => Wywolaj(g, "UstawKontrolki"));
+                Assert.True(poprzednia.IsDisposed);
                 ctrAnaliza analiza = Assert.IsType<ctrAnaliza>(Assert.Single(Pole<RadPageViewPage>(g, strona).Controls.Cast<Control>()));
                 DataTable dane = (DataTable)Pole<RadPivotGrid>(analiza, "radPivotGrid1").DataSource;
                 Assert.Equal(wierszy, dane.Rows.Count);
