@@ -214,7 +214,7 @@ namespace i_TorleTia
 
             if (_isConnected)
             {
-                string _conSrt = DlaInsERT.Pomocne.Deszyfruj(Properties.Settings.Default.StringPolaczenia);
+                string _conStr = DlaInsERT.Pomocne.Deszyfruj(Properties.Settings.Default.StringPolaczenia);
                 foreach (RadPageViewPage strona in this.radPageView1.Pages)
                 {
                     while (strona.Controls.Count > 0)
@@ -234,7 +234,7 @@ namespace i_TorleTia
                 ctrAnaliza ctrl = new ctrAnaliza();
                 this.radPageViewZakup.Controls.Add(ctrl);
                 ctrl.Dock = DockStyle.Fill;
-                ctrl.UstawConStr = _conSrt;
+                ctrl.UstawConStr = _conStr;
                 ctrl.UstawZapytanieSQL = Properties.Settings.Default.ZestZakWgKh_SQL;
                 ctrl.UstawDefault = Properties.Settings.Default.ZestZakWgKh_Default;
                 ctrl.Ustawienia = "ZestZakWgKh_Setings";
@@ -243,7 +243,7 @@ namespace i_TorleTia
                 ctrAnaliza ctrl1 = new ctrAnaliza();
                 this.radPageViewSprzedaz.Controls.Add(ctrl1);
                 ctrl1.Dock = DockStyle.Fill;
-                ctrl1.UstawConStr = _conSrt;
+                ctrl1.UstawConStr = _conStr;
                 ctrl1.UstawZapytanieSQL = Properties.Settings.Default.ZestSprWgKh_SQL;
                 ctrl1.UstawDefault = Properties.Settings.Default.ZestSprWgKh_Default;
                 ctrl1.Ustawienia = "ZestSprWgKh_Setings";
@@ -252,7 +252,7 @@ namespace i_TorleTia
                 ctrAnaliza ctrl2 = new ctrAnaliza();
                 this.radPageViewZK.Controls.Add(ctrl2);
                 ctrl2.Dock = DockStyle.Fill;
-                ctrl2.UstawConStr = _conSrt;
+                ctrl2.UstawConStr = _conStr;
                 ctrl2.UstawZapytanieSQL = Properties.Settings.Default.ZestZKWgKh_SQL;
                 ctrl2.UstawDefault = Properties.Settings.Default.ZestZKWgKh_Default;
                 ctrl2.Ustawienia = "ZestZKWgKh_Setings";
@@ -261,7 +261,7 @@ namespace i_TorleTia
                 ctrAnaliza ctrl3 = new ctrAnaliza();
                 this.radPageViewZD.Controls.Add(ctrl3);
                 ctrl3.Dock = DockStyle.Fill;
-                ctrl3.UstawConStr = _conSrt;
+                ctrl3.UstawConStr = _conStr;
                 ctrl3.UstawZapytanieSQL = Properties.Settings.Default.ZestZDWgKh_SQL;
                 ctrl3.UstawDefault = Properties.Settings.Default.ZestZDWgKh_Default;
                 ctrl3.Ustawienia = "ZestZDWgKh_Setings";
@@ -486,7 +486,7 @@ namespace i_TorleTia
         {
             // The encrypted strings are compared, so a reconnect happens only when the connection
             // string changes. A change to LogonUser alone is saved but does not reconnect.
-            string _oldconn = Properties.Settings.Default.StringPolaczenia.ToString();
+            string _oldconn = Properties.Settings.Default.StringPolaczenia;
 
             ParametryPolaczeniaGT polacz = new ParametryPolaczeniaGT(Properties.Settings.Default.StringPolaczenia, Properties.Settings.Default.LogonUser);
             polacz.ShowDialog();
@@ -496,7 +496,7 @@ namespace i_TorleTia
                 Properties.Settings.Default.StringPolaczenia = polacz.Get_Connection;
                 Properties.Settings.Default.LogonUser = polacz.Get_User;
                 Properties.Settings.Default.Save();
-                string _newconn = Properties.Settings.Default.StringPolaczenia.ToString();
+                string _newconn = Properties.Settings.Default.StringPolaczenia;
                 if (_oldconn != _newconn)
                 {
                     // Disconnecting first hides the pages and resets the status before the new
