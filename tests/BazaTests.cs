@@ -11,7 +11,7 @@ using static i_TorleTia.Tests.Okna;
 
 namespace i_TorleTia.Tests
 {
-    // The jobs that read the ERP database, against the SQL Server stand-in and its sample data.
+    // The menus and pages that read the ERP database, against the SQL Server stand-in and its sample data.
     [Collection("Serwer")]
     public class BazaTests
     {

@@ -10,7 +10,7 @@ using static i_TorleTia.Tests.Okna;
 
 namespace i_TorleTia.Tests
 {
-    // The jobs that run without a database, through Glowny's menu as the program wires it.
+    // Glowny's menus that run without a database, driven as the program wires them.
     public class GlownyTests
     {
         [Fact]
